@@ -1,6 +1,5 @@
 using Ice.Lib.Framework;
 
-using Erp.Adapters.PartXRefSelect;
 
 namespace Erp.UI.App.PartXRefSelectEntry
 {

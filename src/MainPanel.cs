@@ -5,20 +5,8 @@ namespace Erp.UI.App.PartXRefSelectEntry
     using System.Drawing;
     using System.Windows.Forms;
     using Ice.Lib.Framework;
-    using Ice.Lib.Customization;
-    using Ice.Lib.ExtendedProps;
     using Ice.Lib.Searches;
-    using Ice.Lib.DynamicQuery;
     using Ice.Lib;
-    using Ice.Core;
-    using Ice.Bpm;
-    using Ice.UI.FormFunctions;
-    using Ice.BO;
-    using Ice.Services;
-    using Ice.Proxy.BO;
-    using Ice.Contracts.BO;
-    using Ice.BL;
-    using Erp.UI.Validations;
 
     
     /// <summary>

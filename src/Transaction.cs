@@ -5,8 +5,6 @@ namespace Erp.UI.App.PartXRefSelectEntry {
     using System.Windows.Forms;
     using Ice.Lib.Framework;
     using Ice.Lib.Searches;
-    using Ice.Lib.Customization;
-    using Ice.Lib.ExtendedProps;
     
     
     /// <summary>
