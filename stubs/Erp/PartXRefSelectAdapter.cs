@@ -1,6 +1,6 @@
 // Stand-in for the ERP server's PartXRefSelect service and its client adapter
 // (Erp.Adapters.PartXRefSelectAdapter): it answers from a cross-reference store, PartXRefStore.xml,
-// that lies beside this assembly. The real server cannot be had here.
+// that is copied beside the program. The real server cannot be had here.
 namespace Erp.Adapters
 {
     using System;
@@ -28,8 +28,7 @@ namespace Erp.Adapters
         /// </summary>
         public void BOConnect()
         {
-            string folder = Path.GetDirectoryName(typeof(PartXRefSelectAdapter).Assembly.Location);
-            this.store.ReadXml(Path.Combine(folder, "PartXRefStore.xml"));
+            this.store.ReadXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PartXRefStore.xml"));
         }
 
         /// <summary>

@@ -146,6 +146,8 @@ namespace Ice.Lib.Framework
 
         private void ShowView()
         {
+            // A row the add-row began and nobody filled is dropped, not carried into the new list.
+            this.BindingContext[this.DataSource].CancelCurrentEdit();
             this.DataSource = null;
             this.DataSource = this.view.dataView;
         }

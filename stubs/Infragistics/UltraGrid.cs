@@ -6,6 +6,7 @@ namespace Infragistics.Win.UltraWinGrid
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
 
     public enum HeaderClickAction
@@ -108,15 +109,34 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        protected override void OnUserDeletingRow(DataGridViewRowCancelEventArgs e)
+        /// <summary>
+        /// Moves the horizontal scroll bar by one visible width, and scrolls the columns with it.
+        /// </summary>
+        internal void ScrollColumns(ColScrollAction action)
         {
-            BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
-            if (this.BeforeRowsDeleted != null)
+            ScrollBar bar = this.HorizontalScrollBar;
+            int oldValue = bar.Value;
+            int page = action == ColScrollAction.PageRight ? bar.LargeChange : -bar.LargeChange;
+            bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum - bar.LargeChange + 1, oldValue + page));
+            // The grid follows its scroll bar's Scroll event, which setting Value does not raise.
+            ScrollEventType type = page > 0 ? ScrollEventType.LargeIncrement : ScrollEventType.LargeDecrement;
+            ScrollEventArgs args = new ScrollEventArgs(type, oldValue, bar.Value, ScrollOrientation.HorizontalScroll);
+            typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { args });
+        }
+
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e)
+        {
+            // The Delete key deletes the selected rows.
+            if (e.KeyCode == Keys.Delete && this.SelectedRows.Count > 0 && !this.IsCurrentCellInEditMode && this.BeforeRowsDeleted != null)
             {
+                BeforeRowsDeletedEventArgs args = new BeforeRowsDeletedEventArgs();
                 this.BeforeRowsDeleted(this, args);
+                if (args.Cancel)
+                {
+                    return true;
+                }
             }
-            e.Cancel = args.Cancel;
-            base.OnUserDeletingRow(e);
+            return base.ProcessDataGridViewKey(e);
         }
 
         protected override void OnCellBeginEdit(DataGridViewCellCancelEventArgs e)
@@ -194,10 +214,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public void Scroll(ColScrollAction action)
         {
-            int page = this.grid.DisplayRectangle.Width - (this.grid.RowHeadersVisible ? this.grid.RowHeadersWidth : 0);
-            int end = Math.Max(0, this.grid.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) - page);
-            int offset = this.grid.HorizontalScrollingOffset + (action == ColScrollAction.PageRight ? page : -page);
-            this.grid.HorizontalScrollingOffset = Math.Max(0, Math.Min(end, offset));
+            this.grid.ScrollColumns(action);
         }
     }
 
