@@ -43,6 +43,7 @@ namespace PartXRefSelectEntry.Tests
                             acted = true;
                             try
                             {
+                                Application.DoEvents();
                                 act(form);
                             }
                             catch (Exception ex)

@@ -42,6 +42,7 @@ namespace PartXRefSelectEntry.Tests
         {
             Driver.Launch("VALVE-200", form =>
             {
+                Assert.IsType<PartXRefSelectForm>(form);
                 Assert.Equal(4, Rows(form).Count);
                 Assert.All(Rows(form), r => Assert.Equal("VALVE-200", Cell(r, "PartNum")));
                 Assert.False(Find<Button>(form, "btnSelect").Visible);
@@ -104,11 +105,11 @@ namespace PartXRefSelectEntry.Tests
         }
 
         [Theory]
-        [InlineData("NO")]
-        [InlineData("YES")]
-        public void WrongArguments_WithoutPartNum_ShowInvalidArguments(string handheld)
+        [InlineData("NO", typeof(PartXRefSelectForm))]
+        [InlineData("YES", typeof(HHPartXRefSelectForm))]
+        public void WrongArguments_WithoutPartNum_ShowInvalidArguments(string handheld, System.Type formType)
         {
-            Driver driver = Driver.Launch(Args("CustNum", "10", "Handheld", handheld), form => { });
+            Driver driver = Driver.Launch(Args("CustNum", "10", "Handheld", handheld), form => Assert.IsType(formType, form));
             Assert.Equal(new[] { "Invalid arguments: a part number (PartNum) is required." }, driver.Messages);
         }
 

@@ -114,12 +114,14 @@ namespace Infragistics.Win.UltraWinGrid
         /// </summary>
         internal void ScrollColumns(ColScrollAction action)
         {
+            int page = this.DisplayRectangle.Width - (this.RowHeadersVisible ? this.RowHeadersWidth : 0);
+            int end = Math.Max(0, this.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) - page);
             ScrollBar bar = this.HorizontalScrollBar;
+            end = Math.Min(end, bar.Maximum);
             int oldValue = bar.Value;
-            int page = action == ColScrollAction.PageRight ? bar.LargeChange : -bar.LargeChange;
-            bar.Value = Math.Max(bar.Minimum, Math.Min(bar.Maximum - bar.LargeChange + 1, oldValue + page));
+            bar.Value = Math.Max(0, Math.Min(end, oldValue + (action == ColScrollAction.PageRight ? page : -page)));
             // The grid follows its scroll bar's Scroll event, which setting Value does not raise.
-            ScrollEventType type = page > 0 ? ScrollEventType.LargeIncrement : ScrollEventType.LargeDecrement;
+            ScrollEventType type = action == ColScrollAction.PageRight ? ScrollEventType.LargeIncrement : ScrollEventType.LargeDecrement;
             ScrollEventArgs args = new ScrollEventArgs(type, oldValue, bar.Value, ScrollOrientation.HorizontalScroll);
             typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { args });
         }
