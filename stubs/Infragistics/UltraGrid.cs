@@ -197,7 +197,6 @@ namespace Infragistics.Win.UltraWinGrid
 
         public DefaultableBoolean RowSelectors
         {
-            get { return this.grid.RowHeadersVisible ? DefaultableBoolean.True : DefaultableBoolean.False; }
             set { this.grid.RowHeadersVisible = value != DefaultableBoolean.False; }
         }
     }
