@@ -122,7 +122,7 @@ namespace Erp.UI.App.PartXRefSelectEntry {
                 Ice.Lib.ExceptionBox.Show(ex);
             }
 
-            if (lst["PartNum"] != null) {
+            if (lst != null && lst["PartNum"] != null) {
 
                 int CustNum = 0;
                 // A CustNum that cannot be converted is ignored and falls back to 0.

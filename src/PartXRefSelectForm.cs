@@ -313,10 +313,10 @@ namespace Erp.UI.App.PartXRefSelectEntry
             Hashtable args = new Hashtable();
             try
             {
-                // A failed cast or a null ValueIn lands in the catch, and launch goes on with
-                // empty args.
+                // A failed cast lands in the catch, and launch goes on with empty args; a null
+                // ValueIn is read as an empty part number.
                 LaunchFormOptions tmpOpts = (LaunchFormOptions)options;
-                if (tmpOpts.ValueIn.GetType() == typeof(Hashtable))
+                if (tmpOpts.ValueIn != null && tmpOpts.ValueIn.GetType() == typeof(Hashtable))
                 {
                     if (string.IsNullOrEmpty(tmpOpts.ValueIn.ToString()))
                     {
@@ -329,7 +329,7 @@ namespace Erp.UI.App.PartXRefSelectEntry
                 }
                 else
                 {
-                    partNum = tmpOpts.ValueIn.ToString();
+                    partNum = Convert.ToString(tmpOpts.ValueIn);
                 }
             }
             catch (Exception err)

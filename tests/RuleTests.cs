@@ -21,11 +21,14 @@ namespace PartXRefSelectEntry.Tests
         }
 
         [Fact]
-        public void ValueInThatCannotBeRead_ShowsMessagesAndStillOpensTheStandardForm()
+        public void NoValueIn_OpensTheEmptyStandardFormWithoutMessages()
         {
-            Driver driver = Driver.Launch(null, form => Assert.IsType<PartXRefSelectForm>(form));
-            Assert.Equal("Invalid Arguments.", driver.Messages.First());
-            Assert.Equal(2, driver.Messages.Count);
+            Driver driver = Driver.Launch(null, form =>
+            {
+                Assert.IsType<PartXRefSelectForm>(form);
+                Assert.Empty(Rows(form));
+            });
+            Assert.Empty(driver.Messages);
         }
 
         [Fact]

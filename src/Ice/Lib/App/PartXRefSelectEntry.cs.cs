@@ -26,7 +26,7 @@ namespace Ice.Lib.App {
                 // Only a Hashtable argument with a "Handheld" key of "YES" in any case selects the
                 // handheld form; any other value keeps the standard form. An exception here only
                 // shows a message, and the launch still goes ahead.
-                if (!string.IsNullOrEmpty(LaunchOptions.ValueIn.ToString())) {
+                if (!string.IsNullOrEmpty(System.Convert.ToString(LaunchOptions.ValueIn))) {
                     if ( LaunchOptions.ValueIn.GetType() == typeof(System.Collections.Hashtable)) {
                         System.Collections.Hashtable h = (System.Collections.Hashtable) LaunchOptions.ValueIn;
                         if (h["Handheld"] != null) {
