@@ -30,7 +30,7 @@ namespace Ice.Lib.App {
                     if ( LaunchOptions.ValueIn.GetType() == typeof(System.Collections.Hashtable)) {
                         System.Collections.Hashtable h = (System.Collections.Hashtable) LaunchOptions.ValueIn;
                         if (h["Handheld"] != null) {
-                            this.launchHH = h["Handheld"].ToString().ToUpper() == "YES" ? true : false;
+                            this.launchHH = h["Handheld"].ToString().ToUpper() == "YES";
                         }
                     }
                 }
