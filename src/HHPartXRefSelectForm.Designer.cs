@@ -44,11 +44,11 @@ namespace Erp.UI.App.PartXRefSelectEntry {
         /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent() {
-            Infragistics.Win.UltraWinStatusBar.UltraStatusPanel baseStatusBar_Panel1 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
+            Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel1 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(HHPartXRefSelectForm));
-            Infragistics.Win.UltraWinStatusBar.UltraStatusPanel baseStatusBar_Panel0 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
-            Infragistics.Win.UltraWinStatusBar.UltraStatusPanel baseStatusBar_Panel2 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
-            Infragistics.Win.UltraWinStatusBar.UltraStatusPanel baseStatusBar_Panel3 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
+            Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel2 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
+            Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel3 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
+            Infragistics.Win.UltraWinStatusBar.UltraStatusPanel ultraStatusPanel4 = new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel();
             this.mainPanel1 = new Erp.UI.App.PartXRefSelectEntry.HHMainPanel();
             this.baseStatusBar = new Infragistics.Win.UltraWinStatusBar.UltraStatusBar();
             this.SuspendLayout();
@@ -67,25 +67,25 @@ namespace Erp.UI.App.PartXRefSelectEntry {
             // 
             this.baseStatusBar.Location = new System.Drawing.Point(0, 239);
             this.baseStatusBar.Name = "baseStatusBar";
-            baseStatusBar_Panel1.Key = "sbpStatus";
-            baseStatusBar_Panel1.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Spring;
-            resources.ApplyResources(baseStatusBar_Panel1, "ultraStatusPanel1");
-            baseStatusBar_Panel0.Key = "sbpCompany";
-            baseStatusBar_Panel0.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Automatic;
-            resources.ApplyResources(baseStatusBar_Panel0, "ultraStatusPanel2");
-            baseStatusBar_Panel2.Key = "sbpDate";
-            baseStatusBar_Panel2.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Automatic;
-            baseStatusBar_Panel2.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
-            resources.ApplyResources(baseStatusBar_Panel2, "ultraStatusPanel3");
-            baseStatusBar_Panel3.Key = "sbpTime";
-            baseStatusBar_Panel3.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Automatic;
-            baseStatusBar_Panel3.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Time;
-            resources.ApplyResources(baseStatusBar_Panel3, "ultraStatusPanel4");
+            ultraStatusPanel1.Key = "sbpStatus";
+            ultraStatusPanel1.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Spring;
+            resources.ApplyResources(ultraStatusPanel1, "ultraStatusPanel1");
+            ultraStatusPanel2.Key = "sbpCompany";
+            ultraStatusPanel2.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Automatic;
+            resources.ApplyResources(ultraStatusPanel2, "ultraStatusPanel2");
+            ultraStatusPanel3.Key = "sbpDate";
+            ultraStatusPanel3.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Automatic;
+            ultraStatusPanel3.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Date;
+            resources.ApplyResources(ultraStatusPanel3, "ultraStatusPanel3");
+            ultraStatusPanel4.Key = "sbpTime";
+            ultraStatusPanel4.SizingMode = Infragistics.Win.UltraWinStatusBar.PanelSizingMode.Automatic;
+            ultraStatusPanel4.Style = Infragistics.Win.UltraWinStatusBar.PanelStyle.Time;
+            resources.ApplyResources(ultraStatusPanel4, "ultraStatusPanel4");
             this.baseStatusBar.Panels.AddRange(new Infragistics.Win.UltraWinStatusBar.UltraStatusPanel[] {
-            baseStatusBar_Panel1,
-            baseStatusBar_Panel0,
-            baseStatusBar_Panel2,
-            baseStatusBar_Panel3});
+            ultraStatusPanel1,
+            ultraStatusPanel2,
+            ultraStatusPanel3,
+            ultraStatusPanel4});
             this.baseStatusBar.Size = new System.Drawing.Size(238, 20);
             this.baseStatusBar.TabIndex = 0;
             this.baseStatusBar.Visible = false;
